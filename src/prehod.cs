@@ -47,12 +47,10 @@ public class prehod : MonoBehaviour {
 			gozd.Stop ();
 			jasa.Play ();
 		} else if (target.gameObject.name == "PrehodDva") {
-			Light a = Svetloba.GetComponent<Light>();
-
 			levaC.backgroundColor = konecMegla;
 			RenderSettings.fogColor = konecMegla;
 
-			a.intensity = 10.0f;
+			Svetloba.GetComponent<Light>().intensity = 10.0f;
 
 			tunel1.SetActive (true);
 			tunel2.SetActive (true);
